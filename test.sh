@@ -15,5 +15,6 @@ check()
 }
 check "2 2 4" "4 sendEvent"
 check "3 2 4" "5 sendEventAlive"
+check "2 2 4 1" "6 sendEvent"
 echo "$passed passed, $failed failed"
 [ $failed -eq 0 ]

@@ -13,6 +13,7 @@ public static class Example
         action.intVariable = new FsmInt { Value = int.Parse(args[0]) };
         action.add = new FsmInt { Value = int.Parse(args[1]) };
         action.limit = int.Parse(args[2]);
+        action.everyFrame = args.Length > 3;
         action.sendEvent = new FsmEvent { Name = "sendEvent" };
         action.sendEventAlive = new FsmEvent { Name = "sendEventAlive" };
         action.OnEnter();

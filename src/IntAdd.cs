@@ -43,12 +43,10 @@ namespace HutongGames.PlayMaker.Actions
             if (intVariable.Value == limit)
             {
                 Fsm.Event(sendEvent);
-                Finish();
             }
             else
             {
                 Fsm.Event(sendEventAlive);
-                Finish();
             }
 
             if (!everyFrame)
